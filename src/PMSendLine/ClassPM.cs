@@ -47,6 +47,17 @@ namespace PMSendLine
             Frm_Main frm = (Frm_Main)Application.OpenForms["Frm_Main"];
             frm.splitContainer1.Panel2.Controls.Clear();
         }
+        // ไฟล์ Guide บอกว่าทำขั้นตอนนั้นเสร็จแล้ว
+        public void WriteGuide(string path)
+        {
+            using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(path))
+            {
+                writer.WriteStartElement("STEP");
+                writer.WriteElementString("Step", "true");
+                writer.WriteEndElement();
+                writer.Flush();
+            }
+        }
         private static readonly byte[] IV = new byte[8] { 0, 0, 0, 0, 0, 0, 0, 0 };
         private const string cryptoKey = "CRYPTO_KEY_PLACEHOLDER";
         public string Encrypt(string s)

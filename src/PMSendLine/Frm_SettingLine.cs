@@ -1,6 +1,4 @@
-using HIPezLINE;
-using HIPezLINE.Class;
-using HIPezLINE.Model_SyncData;
+using DalnoVik.Model_SyncData;
 using Newtonsoft.Json;
 using pUI;
 using System;
@@ -448,9 +446,9 @@ namespace PMSendLine
 
                         if (dr == DialogResult.Yes)
                         {
-                            HttpResponseMessage ResponseMsg = await ut.Post_delete_devicetoken_admin("http://203.0.113.10:7112/delete_devicetoken_admin", prefix_enroll);
+                            HttpResponseMessage ResponseMsg = await ut.Post_delete_devicetoken_admin(Program.api + "/delete_devicetoken_admin", prefix_enroll);
                             var result = await ResponseMsg.Content.ReadAsStringAsync();
-                            HIPezLINE.Model_SyncData.Message msg_respond = JsonConvert.DeserializeObject<HIPezLINE.Model_SyncData.Message>(result);
+                            DalnoVik.Model_SyncData.Message msg_respond = JsonConvert.DeserializeObject<DalnoVik.Model_SyncData.Message>(result);
                             if (ResponseMsg.StatusCode == System.Net.HttpStatusCode.OK)
                             {
                                 pMessageBox.Show("Reset ข้อมูลผู้ใช้คนนี้แล้ว", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -62,13 +62,7 @@ namespace PMSendLine
 
         private void btn_Next_Click(object sender, EventArgs e)
         {
-            using (XmlWriter writer = XmlWriter.Create(Application.StartupPath + "\\Guide2.xml"))
-            {
-                writer.WriteStartElement("STEP");
-                writer.WriteElementString("Step", "true");
-                writer.WriteEndElement();
-                writer.Flush();
-            }
+            ut.WriteGuide(Application.StartupPath + "\\Guide2.xml");
             Program.step2 = "true";
             Frm_SettingLine fm = new Frm_SettingLine();
             frmmain.showForm(fm, false);
@@ -82,7 +76,7 @@ namespace PMSendLine
                 cnn.ConnAccess();
                 cnn.strcon = Program.dbSQL;
 
-                string sqlSelect = "select Code,Ip,Port,Typename,Name,sn " +
+                string sqlSelect = "select Code,Ip,Port,Typename,Name,sn as Series " +
                     "from \"machine\" where affiliate_id = '" + Program.affiliate_id + "' order by code ";
                 DataTable dt = cnn.QueryDataTable(sqlSelect);
 
@@ -178,7 +172,7 @@ namespace PMSendLine
 
         public void loadMachine()
         {
-            string sqlSelect = "select Code,Ip,Port,Typename,Name,sn " +
+            string sqlSelect = "select Code,Ip,Port,Typename,Name,sn as Series " +
                 "from \"machine\" where affiliate_id = '" + Program.affiliate_id + "' order by code ";
             DataTable dt = cnn.QueryDataTable(sqlSelect);
 
@@ -229,7 +223,7 @@ namespace PMSendLine
                 #region อัพโหลดข้อมูล
 
                 dataRoot.affiliate_id = Program.affiliate_id;
-                HttpResponseMessage ResponseMsg = await ut.Post_SyncData("http://203.0.113.10:7112/sync_insert", dataRoot);
+                HttpResponseMessage ResponseMsg = await ut.Post_SyncData(Program.api + "/sync_insert", dataRoot);
                 var result = await ResponseMsg.Content.ReadAsStringAsync();
                 DalnoVik.Model_SyncData.Message msg = JsonConvert.DeserializeObject<DalnoVik.Model_SyncData.Message>(result);
 

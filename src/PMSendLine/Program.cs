@@ -45,6 +45,8 @@ namespace PMSendLine
 
         public static string prefix = "";
 
+        public static string api = "http://203.0.113.10:7112";
+
         [STAThread]
 		private static void Main()
 		{
@@ -85,6 +87,9 @@ namespace PMSendLine
                                         break;
                                     case "prefix":
                                         prefix = xmlreader.ReadString();    
+                                        break;
+                                    case "api":
+                                        api = xmlreader.ReadString();
                                         break;
                                     default:
                                         break;
