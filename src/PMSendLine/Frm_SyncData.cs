@@ -99,7 +99,7 @@ namespace PMSendLine
                 {
                     txt_id.Texts = dataGridView1["Code", e.RowIndex].Value.ToString();
                     txt_Machine.Texts = dataGridView1["Name", e.RowIndex].Value.ToString();
-                    txt_IP.Texts = dataGridView1["Ip", e.RowIndex].Value.ToString();
+                    txt_IP.Texts = dataGridView1["IP", e.RowIndex].Value.ToString();
                     txt_Port.Texts = dataGridView1["Port", e.RowIndex].Value.ToString();
                     txt_Series.Texts = dataGridView1["Series", e.RowIndex].Value?.ToString();
                     lbl_Series.Text = dataGridView1["Typename", e.RowIndex].Value?.ToString();

@@ -2,25 +2,36 @@
 // its IP and port and answers one text line: its serial number, or its MAC as 00-11-22-33-44-55.
 using System;
 using System.IO;
+using System.Linq;
+using System.Net;
 using System.Net.Sockets;
 using System.Text;
 
 internal static class ClockLink
 {
-    public static TcpClient Connect(string ip, int port, int timeoutMs)
+    // A non-blocking connect waited for with Poll: no thread-pool callback, which the
+    // program's progress bar (a Parallel.For of sleeps) would hold back.
+    public static TcpClient Connect(string host, int port, int timeoutMs)
     {
-        TcpClient client = new TcpClient();
+        Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp) { Blocking = false };
         try
         {
-            if (client.ConnectAsync(ip, port).Wait(timeoutMs) && client.Connected)
-            {
-                return client;
-            }
+            socket.Connect(Dns.GetHostAddresses(host).First(a => a.AddressFamily == AddressFamily.InterNetwork), port);
+        }
+        catch (SocketException e) when (e.SocketErrorCode == SocketError.WouldBlock || e.SocketErrorCode == SocketError.InProgress)
+        {
         }
         catch (Exception)
         {
+            socket.Close();
+            return null;
         }
-        client.Close();
+        if (socket.Poll(timeoutMs * 1000, SelectMode.SelectWrite) && (int)socket.GetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Error) == 0)
+        {
+            socket.Blocking = true;
+            return new TcpClient { Client = socket };
+        }
+        socket.Close();
         return null;
     }
 

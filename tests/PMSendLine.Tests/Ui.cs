@@ -24,6 +24,7 @@ namespace PMSendLine.Tests
         public DialogResult Answer = DialogResult.Yes;
         public bool CloseWindows;
         private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
+        private System.Net.HttpListener api;
 
         public Ui()
         {
@@ -49,7 +50,9 @@ namespace PMSendLine.Tests
             Program.dbSQL = Db;
             Program.userweb = "admin";
             Program.prefix = "pm";
-            Program.step1 = Program.step2 = "";
+            Program.chkLogin = false;
+            System.IO.File.Delete(Guide(1));
+            System.IO.File.Delete(Guide(2));
             Sql("delete from machine; delete from alert_setting; delete from \"Branch\"; delete from \"Department\"; " +
                 "delete from \"Employee\"; delete from device_token; delete from \"Affiliate_Master\"");
         }
@@ -64,15 +67,51 @@ namespace PMSendLine.Tests
         }
 
         // A Premium Time database made from premium.sql; the path goes to Program.dbAccess.
-        public static string Premium()
+        public static string Premium(string more = "")
         {
             string path = System.IO.Path.GetTempFileName();
             using (SqliteConnection db = new SqliteConnection("Data Source=" + path))
             {
                 db.Open();
-                new SqliteCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "premium.sql")), db).ExecuteNonQuery();
+                new SqliteCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "premium.sql")) + more, db).ExecuteNonQuery();
             }
             return Program.dbAccess = path;
+        }
+
+        // Where Program and the screens keep step n done (Frm_Main restores the steps from them).
+        public static string Guide(int step)
+        {
+            return Application.StartupPath + "\\Guide" + step + ".xml";
+        }
+
+        public static void Done(params int[] steps)
+        {
+            foreach (int step in steps)
+            {
+                new ClassPM().WriteGuide(Guide(step));
+            }
+        }
+
+        // Starts the API stand-in on a free port and points Program.api at it.
+        public void StartApi()
+        {
+            Program.api = "http://127.0.0.1:" + FreePort();
+            api = ApiServer.Program.Start(Program.api + "/", Db);
+        }
+
+        public static int FreePort()
+        {
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        // Program.Main as the user starts it; CloseWindows closes what it opens.
+        public static void Start()
+        {
+            typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
         }
 
         public Frm_Main ShowMain()
@@ -119,6 +158,7 @@ namespace PMSendLine.Tests
         {
             timer.Stop();
             timer.Dispose();
+            api?.Close();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 form.Dispose();
