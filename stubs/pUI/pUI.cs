@@ -16,21 +16,17 @@ namespace pUI
         public int BorderSize { get; set; }
     }
 
-    public class pTextBox : UserControl
+    public class pTextBox : TextBox
     {
-        private readonly TextBox textBox = new TextBox { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None };
-
         public event EventHandler _TextChanged;
 
         public pTextBox()
         {
-            Controls.Add(textBox);
-            textBox.TextChanged += (s, e) => _TextChanged?.Invoke(this, e);
+            TextChanged += (s, e) => _TextChanged?.Invoke(this, e);
         }
 
-        public string Texts { get { return textBox.Text; } set { textBox.Text = value; } }
-        public bool PasswordChar { get { return textBox.UseSystemPasswordChar; } set { textBox.UseSystemPasswordChar = value; } }
-        public bool Multiline { get { return textBox.Multiline; } set { textBox.Multiline = value; } }
+        public string Texts { get { return Text; } set { Text = value; } }
+        public new bool PasswordChar { get { return UseSystemPasswordChar; } set { UseSystemPasswordChar = value; } }
         public Color BorderColor { get; set; }
         public Color BorderFocusColor { get; set; }
         public int BorderRadius { get; set; }

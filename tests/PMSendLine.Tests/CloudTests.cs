@@ -14,7 +14,6 @@ namespace PMSendLine.Tests
             using (Ui ui = new Ui())
             {
                 Ui.Sql("insert into \"Employee\" (affiliate_id, \"anSEnrollNumber\", employee_no, password) values ('T1', '0', 'admin', 'secret')");
-                Program.api = "http://127.0.0.1:" + Ui.FreePort();
                 Program.passweb = "wrong";
                 Frm_Login login = new Frm_Login();
                 login.Show();

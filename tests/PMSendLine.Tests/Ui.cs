@@ -51,6 +51,7 @@ namespace PMSendLine.Tests
             Program.userweb = "admin";
             Program.prefix = "pm";
             Program.chkLogin = false;
+            Program.api = "http://127.0.0.1:" + FreePort();
             System.IO.File.Delete(Guide(1));
             System.IO.File.Delete(Guide(2));
             Sql("delete from machine; delete from alert_setting; delete from \"Branch\"; delete from \"Department\"; " +
