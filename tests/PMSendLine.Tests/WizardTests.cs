@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using pUI;
 using Xunit;
@@ -20,7 +21,9 @@ namespace PMSendLine.Tests
                 Ui.Click(menu, "btn_SettingLine");
                 Program.step1 = "true";
                 Ui.Click(menu, "btn_SettingLine");
-                Assert.Equal(new[] { "Error: กรุณาเข้าเมนู ตั้งค่าเริ่มต้นก่อน", "Error: กรุณาเข้าเมนู ตั้งค่าเริ่มต้น", "Error: กรุณาเข้าเมนู ตั้งค่าส่งไลน์" }, ui.Boxes);
+                Ui.Click(menu, "btn_TestSendLine");
+                Assert.Equal(new[] { "Error: กรุณาเข้าเมนู ตั้งค่าเริ่มต้นก่อน", "Error: กรุณาเข้าเมนู ตั้งค่าเริ่มต้น", "Error: กรุณาเข้าเมนู ตั้งค่าส่งไลน์" }, ui.Boxes.Take(3));
+                Assert.StartsWith("OK: ตรวจสอบเครื่องบันทึกเวลาต้องเชื่อมต่ออินเตอร์เน็ตเสมอ", ui.Boxes[3]);
                 Assert.Same(menu, Ui.Screen<uctMain>(main));
 
                 Ui.Click(menu, "btn_SettingDefault");
