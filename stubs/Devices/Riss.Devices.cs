@@ -2,7 +2,6 @@
 // only the members Frm_SyncData calls; the clock is reached through ClockLink.
 using System;
 using System.Globalization;
-using System.Linq;
 using System.Net.Sockets;
 
 namespace Riss.Devices
@@ -53,13 +52,19 @@ namespace Riss.Devices
         {
             string line = ClockLink.ReadLine(client);
             string[] parts = (line ?? "").Split('-', ':');
-            byte value;
-            if (property != DeviceProperty.MacAddress || parts.Length != 6
-                || !parts.All(p => byte.TryParse(p, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out value)))
+            byte[] mac = new byte[6];
+            if (property != DeviceProperty.MacAddress || parts.Length != 6)
             {
                 return false;
             }
-            extraData = parts.Select(p => byte.Parse(p, NumberStyles.HexNumber, CultureInfo.InvariantCulture)).ToArray();
+            for (int i = 0; i < mac.Length; i++)
+            {
+                if (!byte.TryParse(parts[i], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out mac[i]))
+                {
+                    return false;
+                }
+            }
+            extraData = mac;
             return true;
         }
     }
