@@ -133,7 +133,6 @@ namespace PMSendLine
                     }
                     else
                     {
-                        chkLogin = true;
                         Application.Run(new Frm_Main());
                     }
 

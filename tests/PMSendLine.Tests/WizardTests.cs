@@ -76,8 +76,7 @@ namespace PMSendLine.Tests
                 ui.CloseWindows = true;
                 File.WriteAllText(SystemXml, "<SYSTEM><sql>" + ut.Encrypt(Ui.Db) + "</sql><affiliate_id>NEW</affiliate_id></SYSTEM>");
                 Ui.Start();
-                Assert.Equal("Frm_Main", ui.Windows[0]);
-                Assert.DoesNotContain("Frm_Login", ui.Windows);
+                Assert.Equal(new[] { "Frm_Main" }, ui.Windows);
 
                 ui.Windows.Clear();
                 File.WriteAllText(SystemXml, "<SYSTEM><sql>" + ut.Encrypt("Host=127.0.0.1;Port=1;Username=postgres") + "</sql></SYSTEM>");
