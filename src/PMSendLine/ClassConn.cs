@@ -94,7 +94,14 @@ namespace PMSendLine
             this.objCmd.CommandType = CommandType.Text;
             this.objCmd.CommandText = strSQL;
             this.objCmd.CommandTimeout = 600;
-            this.objCmd.ExecuteNonQuery();
+            try
+            {
+                this.objCmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                this.objCmd.Connection.Close();
+            }
             return "OK";
         }
         public NpgsqlConnection Con(string xstrCon)
@@ -111,7 +118,7 @@ namespace PMSendLine
             }
             catch (Exception)
             {
-                return dbCon;
+                throw;
             }
         }
         public Tuple<DataTable, string> QueryDataTableMasTer(string strSQL)
@@ -143,8 +150,14 @@ namespace PMSendLine
             DataTable ds = new DataTable();
             adapter = new NpgsqlDataAdapter(strSQL, Con(strcon));
             adapter.SelectCommand.CommandTimeout = 300;
-            adapter.Fill(ds);
-            dbCon.Close();
+            try
+            {
+                adapter.Fill(ds);
+            }
+            finally
+            {
+                dbCon.Close();
+            }
             return ds;
         }
         public NpgsqlDataReader QuerySqlDataReader(string strSQL)
@@ -153,7 +166,7 @@ namespace PMSendLine
             this.objCmd.Connection = Con(strcon);
             this.objCmd.CommandType = CommandType.Text;
             this.objCmd.CommandText = strSQL;
-            NpgsqlDataReader result = this.objCmd.ExecuteReader(CommandBehavior.Default);
+            NpgsqlDataReader result = this.objCmd.ExecuteReader(CommandBehavior.CloseConnection);
             return result;
         }
         public DataTable QueryDataTable_strcon(string strSQL, string xstrcon)
@@ -161,7 +174,14 @@ namespace PMSendLine
             NpgsqlDataAdapter adapter;
             DataTable dt = new DataTable();
             adapter = new NpgsqlDataAdapter(strSQL, Con(xstrcon));
-            adapter.Fill(dt);
+            try
+            {
+                adapter.Fill(dt);
+            }
+            finally
+            {
+                dbCon.Close();
+            }
             return dt;
         }
 
