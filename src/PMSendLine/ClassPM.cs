@@ -27,6 +27,7 @@ namespace PMSendLine
         public byte[] mbytCurEnrollData = new byte[20080];
         public int mnCurPassword = 0;
         private const int face_data_size = 20080;
+        private static readonly HttpClient client = new HttpClient();
         public object[] mListBoxItemBackupNumber;
 
         [DllImport("user32.dll", EntryPoint = "GetFocus", CharSet = CharSet.Auto)]
@@ -172,7 +173,6 @@ namespace PMSendLine
             List<Model_SyncData.EmployeeList> employeeList = this.GenEmployeeList(dataRoots);
             List<Model_SyncData.MachineList> machineList = this.GenMachineList(dataRoots);
             List<Model_SyncData.BranchList> branchList = this.GenBranchList(dataRoots);
-            var client = new HttpClient();
 
             var param = new Model_SyncData.DataRoot
             {
@@ -199,8 +199,6 @@ namespace PMSendLine
         public async Task<HttpResponseMessage> Post_CreateDB(string _url, string name, string email, string pass, string prefix)
         {
 
-            var client = new HttpClient();
-
             var param = new
             {
                 username = name,
@@ -225,8 +223,6 @@ namespace PMSendLine
         public async Task<HttpResponseMessage> Post_Repassword(string _url, string name, string pass)
         {
 
-            var client = new HttpClient();
-
             var param = new
             {
                 username = name,
@@ -248,8 +244,6 @@ namespace PMSendLine
         }
         public async Task<HttpResponseMessage> Post_Login(string _url, string name, string pass)
         {
-
-            var client = new HttpClient();
 
             var param = new
             {
@@ -274,8 +268,6 @@ namespace PMSendLine
         {
             string JsonString = "";
 
-            var client = new HttpClient();
-
             var regis = new Dictionary<string, string>
                     {
                         { "affiliate_name", name },
@@ -297,8 +289,6 @@ namespace PMSendLine
         }
         public async Task<HttpResponseMessage> Post_delete_devicetoken_admin(string _url, string name)
         {
-
-            var client = new HttpClient();
 
             var param = new
             {
@@ -322,20 +312,20 @@ namespace PMSendLine
         {
             string path = "";
 
-            WebClient oClient = new WebClient();
-            NameValueCollection sPostData = new NameValueCollection();
-            sPostData["db_name"] = dbname;
-            sPostData["serialnumber"] = serial;
-            byte[] byteResult = oClient.UploadValues(url, "POST", sPostData);
-            path = System.Text.Encoding.UTF8.GetString(byteResult);
+            using (WebClient oClient = new WebClient())
+            {
+                NameValueCollection sPostData = new NameValueCollection();
+                sPostData["db_name"] = dbname;
+                sPostData["serialnumber"] = serial;
+                byte[] byteResult = oClient.UploadValues(url, "POST", sPostData);
+                path = System.Text.Encoding.UTF8.GetString(byteResult);
+            }
             return path;
         }
 
         public async Task<string> Get_API(string URL)
         {
 
-
-            var client = new HttpClient();
 
             string response = await client.GetStringAsync(URL);
 
