@@ -895,6 +895,7 @@ namespace PMSendLine
             this.DataGridViewTextBoxColumn.HeaderText = "รหัสผ่าน";
             this.DataGridViewTextBoxColumn.Name = "DataGridViewTextBoxColumn";
             this.DataGridViewTextBoxColumn.ReadOnly = true;
+            this.DataGridViewTextBoxColumn.Visible = false;
             this.DataGridViewTextBoxColumn.Width = 400;
             // 
             // Reset

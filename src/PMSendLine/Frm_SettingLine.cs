@@ -132,6 +132,10 @@ namespace PMSendLine
                     }
                     HttpResponseMessage response = client.PostAsync(uri, formData).Result;
                     string temp = response.Content.ReadAsStringAsync().Result;
+                    if (!response.IsSuccessStatusCode)
+                    {
+                        throw new HttpRequestException(temp);
+                    }
                 }
             }
         }
@@ -157,7 +161,7 @@ namespace PMSendLine
                 }
 
                 //load data user
-                string sql_00 = "select e.\"anSEnrollNumber\",e.first_name,b.branch_name,e.password,'' as \"Reset\" from \"Employee\" e left join \"Branch\" b on e.branch_id = b.branch_id ";
+                string sql_00 = "select e.\"anSEnrollNumber\",e.first_name,b.branch_name,'' as \"Reset\" from \"Employee\" e left join \"Branch\" b on e.branch_id = b.branch_id and b.affiliate_id = e.affiliate_id ";
                 sql_00 = sql_00 + "where e.affiliate_id = '" + Program.affiliate_id + "' and e.employee_no != '" + Program.userweb + "' order by e.\"anSEnrollNumber\" ";
                 DataTable dt2 = cnn.QueryDataTable(sql_00);
                 if (dt2.Rows.Count > 0)
@@ -345,12 +349,12 @@ namespace PMSendLine
                 if (txt_search.Texts != "")
                 {
                     string search = txt_search.Texts.Replace("'", "''");
-                    sql = "select \"anSEnrollNumber\",first_name,password from \"Employee\" WHERE \"anSEnrollNumber\" LIKE '%" + search + "%' and affiliate_id = '" + Program.affiliate_id + "' order by \"anSEnrollNumber\" ";
+                    sql = "select \"anSEnrollNumber\",first_name from \"Employee\" WHERE \"anSEnrollNumber\" LIKE '%" + search + "%' and affiliate_id = '" + Program.affiliate_id + "' order by \"anSEnrollNumber\" ";
 
                 }
                 else
                 {
-                    sql = "select \"anSEnrollNumber\",first_name,password from \"Employee\" WHERE affiliate_id = '" + Program.affiliate_id + "' and  \"anSEnrollNumber\" != '' order by \"anSEnrollNumber\" ";
+                    sql = "select \"anSEnrollNumber\",first_name from \"Employee\" WHERE affiliate_id = '" + Program.affiliate_id + "' and  \"anSEnrollNumber\" != '' order by \"anSEnrollNumber\" ";
                 }
                 DataTable dt = cnn.QueryDataTable(sql);
                 dataGridView3.DataSource = dt;

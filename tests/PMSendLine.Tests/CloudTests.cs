@@ -94,7 +94,8 @@ namespace PMSendLine.Tests
                 ui.StartApi();
                 Ui.Sql("insert into alert_setting values ('T1', 1, 0, 1); " +
                     "insert into \"Employee\" (affiliate_id, \"anSEnrollNumber\", employee_no, first_name, password) values " +
-                    "('T1', '0', 'admin', 'Admin', 'secret'), ('T1', '1001', '1001', 'Somchai', null), ('T1', '1002', '1002', 'Somsri', null); " +
+                    "('T1', '0', 'admin', 'Admin', 'secret'), ('T1', '1001', '1001', 'Somchai', 'pw1001'), ('T1', '1002', '1002', 'Somsri', null); " +
+                    "update \"Employee\" set branch_id = 'C1'; insert into \"Branch\" (affiliate_id, branch_id) values ('T1', 'C1'), ('T2', 'C1'); " +
                     "insert into device_token values ('pm_1001', 'token')");
                 Ui.Done(1, 2);
                 Frm_Main main = ui.ShowMain();
@@ -105,6 +106,7 @@ namespace PMSendLine.Tests
                 Assert.True(Ui.Get<CheckBox>(step3, "chk_Person").Checked);
                 DataGridView grid = Ui.Get<DataGridView>(step3, "dataGridView3");
                 Assert.Equal(new object[] { "1001", "1002" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()), c => "pw1001".Equals(c.Value));
 
                 Ui.Get<CheckBox>(step3, "chk_Department").Checked = true;
                 Ui.Get<CheckBox>(step3, "chk_Company").Checked = false;
@@ -120,8 +122,9 @@ namespace PMSendLine.Tests
                 ui.Until(() => ui.Boxes.Count == 4);
                 Assert.Equal("Error: ไม่พบ device token ของผู้ใช้นี้", ui.Boxes[3]);
 
-                Ui.Get<pTextBox>(step3, "txt_search").Texts = "1002";
-                Assert.Equal(new object[] { "1002" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                Ui.Get<pTextBox>(step3, "txt_search").Texts = "1001";
+                Assert.Equal(new object[] { "1001" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()), c => "pw1001".Equals(c.Value));
 
                 Ui.Click(step3, "btn_Next");
                 Assert.Equal("Success: ตั้งค่าเสร็จสิ้น พร้อมสำหรับการใช้งาน", ui.Boxes[4]);
