@@ -176,10 +176,7 @@ namespace PMSendLine
                 "from \"machine\" where affiliate_id = '" + Program.affiliate_id + "' order by code ";
             DataTable dt = cnn.QueryDataTable(sqlSelect);
 
-            if (dt.Rows.Count > 0)
-            {
-                dataGridView1.DataSource = dt;
-            }
+            dataGridView1.DataSource = dt;
         }
 
         private async void btn_SyncData_Click(object sender, EventArgs e)
@@ -244,6 +241,7 @@ namespace PMSendLine
             catch (Exception ex)
             {
                 btn_SyncData.Enabled = true;
+                panel1.Visible = false;
                 pMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -270,9 +268,9 @@ namespace PMSendLine
                     dataRoot.branch_list.Add(branchList);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                pMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 
@@ -297,9 +295,9 @@ namespace PMSendLine
                     dataRoot.department_list.Add(departMentList);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                pMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 
@@ -326,9 +324,9 @@ namespace PMSendLine
                     dataRoot.machine_list.Add(machineList);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                pMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 
@@ -353,9 +351,9 @@ namespace PMSendLine
                     dataRoot.employee_list.Add(employeeList);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                pMessageBox.Show(ex.Message + pmId, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 
@@ -439,6 +437,7 @@ namespace PMSendLine
                             {
                                 txt_Series.Texts = vstrItem;
                             }
+                            FKAttendDLL.FK_DisConnect(FKAttendDLL.nCommHandleIndex);
                         }
                         else
                         {
@@ -496,6 +495,7 @@ namespace PMSendLine
                         {
                             MessageBox.Show("Get MacAddress Fail.", "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
+                        deviceConnection.Close();
                     }
                     else
                     {
@@ -527,12 +527,16 @@ namespace PMSendLine
 
         }
         private float maxWorkedValue2 = 1f;
+        private readonly object maxWorkedLock = new object();
 
         private float CalculateLongTask(int value)
         {
             for (int i = 0; i < value; i++)
                 Thread.Sleep(15);
-            return maxWorkedValue2++;
+            lock (maxWorkedLock)
+            {
+                return maxWorkedValue2++;
+            }
         }
         private void Update(float i, string threadName)
         {
@@ -619,7 +623,7 @@ namespace PMSendLine
                     DialogResult dialogResult = MessageBox.Show("คุณต้องการลบข้อมูลนี้ หรือไม่ ?", "แจ้งเตือน", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                     if (dialogResult == DialogResult.Yes)
                     {
-                        string sqlDelete = "delete from machine where Code = '" + txt_id.Texts?.Replace("'", "''") + "' ";
+                        string sqlDelete = "delete from machine where Code = '" + txt_id.Texts?.Replace("'", "''") + "' and affiliate_id = '" + Program.affiliate_id + "' ";
                         cnn.Execute(sqlDelete);
 
                         loadMachine();

@@ -12,6 +12,7 @@ public static class FKAttendDLL
     public static int nCommHandleIndex;
 
     private static readonly Dictionary<int, TcpClient> links = new Dictionary<int, TcpClient>();
+    private static int lastHandle;
 
     public static long GetInt(string value)
     {
@@ -28,8 +29,21 @@ public static class FKAttendDLL
         }
         lock (links)
         {
-            links.Add(links.Count + 1, client);
-            return links.Count;
+            links.Add(++lastHandle, client);
+            return lastHandle;
+        }
+    }
+
+    public static void FK_DisConnect(int handle)
+    {
+        lock (links)
+        {
+            TcpClient client;
+            if (links.TryGetValue(handle, out client))
+            {
+                links.Remove(handle);
+                client.Close();
+            }
         }
     }
 

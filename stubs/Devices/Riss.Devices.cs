@@ -48,6 +48,12 @@ namespace Riss.Devices
             return client == null ? -1 : 1;
         }
 
+        public void Close()
+        {
+            client?.Close();
+            client = null;
+        }
+
         public bool GetProperty(DeviceProperty property, object extraProperty, ref Device device, ref object extraData)
         {
             string line = ClockLink.ReadLine(client);

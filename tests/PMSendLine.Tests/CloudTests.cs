@@ -47,7 +47,7 @@ namespace PMSendLine.Tests
             {
                 Ui.Sql("insert into machine (affiliate_id, code, name, ip, port, typename, sn) values " +
                     "('T1', '1', 'Front', '10.0.0.1', 5005, 'Series S', null), ('T1', '2', 'Back', '10.0.0.2', 5006, 'Gseries 8U', 'SN9'), " +
-                    "('T2', '1', 'Other site', '10.0.0.3', 5005, 'Series S', null)");
+                    "('T2', '2', 'Other site', '10.0.0.3', 5005, 'Series S', null)");
                 Ui.Premium();
                 Ui.Done(1);
                 Frm_Main main = ui.ShowMain();
@@ -77,7 +77,7 @@ namespace PMSendLine.Tests
                 Assert.Equal(3L, Ui.Sql("select count(*) from machine"));
                 ui.Answer = DialogResult.Yes;
                 Ui.Get<ContextMenuStrip>(step2, "contextMenuStrip1").Items[0].PerformClick();
-                Assert.Equal(0L, Ui.Sql("select count(*) from machine where code = '2'"));
+                Assert.Equal("T2", Ui.Sql("select affiliate_id from machine where code = '2'"));
                 Assert.Equal(1, grid.Rows.Count);
 
                 Ui.Click(step2, "btn_Next");
