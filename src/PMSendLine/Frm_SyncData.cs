@@ -36,8 +36,6 @@ namespace PMSendLine
 
         DataRoot dataRoot = new DataRoot();
 
-        private string pmId = "";
-
         private const float maxWorkedValue = 100f;
         private Thread thread;
         public Frm_SyncData()
