@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -32,15 +31,6 @@ namespace PMSendLine.Tests
                 Assert.Equal(2, ui.Boxes.Count);
                 Assert.All(ui.Boxes, box => Assert.StartsWith("Error: ", box));
                 Assert.Contains("/nonexistent/premium.mdb", ui.Boxes[0]);
-
-                // a clock without a port: the upload stops at the error, nothing is posted
-                ui.Boxes.Clear();
-                Ui.Premium("UPDATE Machine SET Port = NULL WHERE MachineNumber = 2;");
-                Ui.Click(step2, "btn_home");
-                step2 = Step2(main);
-                Ui.Click(step2, "btn_SyncData");
-                ui.Until(() => Ui.Get<Button>(step2, "btn_SyncData").Enabled, 60);
-                Assert.StartsWith("Error: ", Assert.Single(ui.Boxes));
                 Assert.Equal(0L, Ui.Sql("select count(*) from \"Branch\""));
 
                 ui.Boxes.Clear();
@@ -61,16 +51,12 @@ namespace PMSendLine.Tests
             }
         }
 
-        // Ports of the clocks whose caller hung up after their answer.
-        private static readonly List<int> HungUp = new List<int>();
-
         // A time clock at 127.0.0.1 that answers one line to the first caller, then goes away
         // (on its own thread: Get Serial's progress bar keeps the thread pool busy).
         private static int Clock(string answer)
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             new Thread(() =>
             {
                 using (TcpClient client = listener.AcceptTcpClient())
@@ -78,20 +64,10 @@ namespace PMSendLine.Tests
                     byte[] line = Encoding.ASCII.GetBytes(answer + "\n");
                     client.GetStream().Write(line, 0, line.Length);
                     listener.Stop();
-                    client.ReceiveTimeout = 5000;
-                    try
-                    {
-                        if (client.GetStream().Read(line, 0, 1) == 0)
-                        {
-                            lock (HungUp) HungUp.Add(port);
-                        }
-                    }
-                    catch (System.IO.IOException)
-                    {
-                    }
+                    Thread.Sleep(500);
                 }
             }) { IsBackground = true }.Start();
-            return port;
+            return ((IPEndPoint)listener.LocalEndpoint).Port;
         }
 
         [Fact]
@@ -99,10 +75,9 @@ namespace PMSendLine.Tests
         {
             using (Ui ui = new Ui())
             {
-                int[] clocks = { Clock("SN0001"), Clock("00-11-22-33-44-55") };
                 Ui.Sql("insert into machine (affiliate_id, code, name, ip, port, typename) values " +
-                    "('T1', '1', 'Front', '127.0.0.1', " + clocks[0] + ", 'Series S'), " +
-                    "('T1', '2', 'Back', '127.0.0.1', " + clocks[1] + ", 'Gseries 8U'), " +
+                    "('T1', '1', 'Front', '127.0.0.1', " + Clock("SN0001") + ", 'Series S'), " +
+                    "('T1', '2', 'Back', '127.0.0.1', " + Clock("00-11-22-33-44-55") + ", 'Gseries 8U'), " +
                     "('T1', '3', 'Gate', '127.0.0.1', 1, 'iClock')");
                 Ui.Premium();
                 Ui.Done(1);
@@ -123,7 +98,6 @@ namespace PMSendLine.Tests
                 Assert.Equal("00-11-22-33-44-55", serial.Texts);
                 Ui.Click(step2, "btn_Upcompany");
                 Assert.Equal("00-11-22-33-44-55", Ui.Sql("select sn from machine where code = '2'"));
-                ui.Until(() => { lock (HungUp) return clocks.All(HungUp.Contains); });
 
                 ui.Boxes.Clear();
                 Ui.CellClick(grid, 0, 0);

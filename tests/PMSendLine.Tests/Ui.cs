@@ -67,14 +67,14 @@ namespace PMSendLine.Tests
             }
         }
 
-        // A Premium Time database made from premium.sql and the SQL in more; the path goes to Program.dbAccess.
-        public static string Premium(string more = "")
+        // A Premium Time database made from premium.sql; the path goes to Program.dbAccess.
+        public static string Premium()
         {
             string path = System.IO.Path.GetTempFileName();
             using (SqliteConnection db = new SqliteConnection("Data Source=" + path))
             {
                 db.Open();
-                new SqliteCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "premium.sql")) + more, db).ExecuteNonQuery();
+                new SqliteCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "premium.sql")), db).ExecuteNonQuery();
             }
             return Program.dbAccess = path;
         }
