@@ -64,8 +64,7 @@ namespace PMSendLine
                         {
                             if (xmlreader.IsStartElement())
                             {
-                                string name2 = xmlreader.Name.ToString();
-                                switch (name2)
+                                switch (xmlreader.Name)
                                 {
                                     case "access":
                                         dbAccess = ut.Decrypt(xmlreader.ReadString());
@@ -147,9 +146,9 @@ namespace PMSendLine
                     Application.Run(new Frm_Main());
                 }
             }
-			catch (Exception ex5)
+			catch (Exception ex)
 			{
-                pMessageBox.Show(ex5.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                pMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 chkConnect = false;
                 Application.Run(new Frm_Main());
 			}
