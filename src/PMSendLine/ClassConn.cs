@@ -43,7 +43,6 @@ namespace PMSendLine
         public int ExecuteAccess(string strSQL)
         {
             int resultset = -1;
-            string conn = this.strconAccess + pathAccess + ";Jet OLEDB:Database Password=" + pwdAccess + ";";
 
             OleDbCommand objCmd = new OleDbCommand(strSQL);
             if (cnnAccess.State == ConnectionState.Closed)
@@ -60,7 +59,6 @@ namespace PMSendLine
         }
         public DataTable QueryDataTableAccess(string strSQL)
         {
-            string conn = this.strconAccess + pathAccess + ";Jet OLEDB:Database Password=" + pwdAccess + ";";
             OleDbDataAdapter resultset;
             DataTable dt = new DataTable();
             resultset = new OleDbDataAdapter(strSQL, cnnAccess);
@@ -127,10 +125,10 @@ namespace PMSendLine
             try
             {
                 SqlDataAdapter adapter;
-                SqlConnection nnnn = new SqlConnection();
-                nnnn.ConnectionString = strconMaster;
-                nnnn.Open();
-                adapter = new SqlDataAdapter(strSQL, nnnn);
+                SqlConnection connection = new SqlConnection();
+                connection.ConnectionString = strconMaster;
+                connection.Open();
+                adapter = new SqlDataAdapter(strSQL, connection);
                 adapter.Fill(dt);
                 return Tuple.Create(dt, "OK");
             }
@@ -166,8 +164,7 @@ namespace PMSendLine
             this.objCmd.Connection = Con(strcon);
             this.objCmd.CommandType = CommandType.Text;
             this.objCmd.CommandText = strSQL;
-            NpgsqlDataReader result = this.objCmd.ExecuteReader(CommandBehavior.CloseConnection);
-            return result;
+            return this.objCmd.ExecuteReader(CommandBehavior.CloseConnection);
         }
         public DataTable QueryDataTable_strcon(string strSQL, string xstrcon)
         {
@@ -191,7 +188,6 @@ namespace PMSendLine
             try
             {
                 NpgsqlConnection cnn = new NpgsqlConnection(xstrCon);
-                cnn = new NpgsqlConnection(xstrCon);
                 if (cnn.State == ConnectionState.Open)
                 {
                     cnn.Close();
@@ -378,8 +374,7 @@ namespace PMSendLine
             strSql = strSql + " WHERE TABLE_TYPE='BASE TABLE' ";
             strSql = strSql + " AND TABLE_NAME='PriteNor') ";
             strSql = strSql + " SELECT 1 AS res ELSE SELECT 0 AS res;";
-            DataTable dt = new DataTable();
-            dt = QueryDataTable_strcon(strSql, xstrcon);
+            DataTable dt = QueryDataTable_strcon(strSql, xstrcon);
             if (dt.Rows.Count > 0)
             {
                 result = dt.Rows[0][0].ToString();
