@@ -24,7 +24,7 @@ namespace PMSendLine
         public int FACE_DATA_SIZE = 20080;
         public int PWD_DATA_SIZE = 40;
         public int PALMVEIN_DATA_SIZE = 20080;
-        public byte[] mbytCurEnrollData = new byte[20080];
+        public byte[] mbytCurEnrollData = new byte[face_data_size];
         public int mnCurPassword = 0;
         private const int face_data_size = 20080;
         private static readonly HttpClient client = new HttpClient();
@@ -310,7 +310,7 @@ namespace PMSendLine
         }
         public string Post_Serial(string url, string dbname, string serial)
         {
-            string path = "";
+            string result = "";
 
             using (WebClient oClient = new WebClient())
             {
@@ -318,9 +318,9 @@ namespace PMSendLine
                 sPostData["db_name"] = dbname;
                 sPostData["serialnumber"] = serial;
                 byte[] byteResult = oClient.UploadValues(url, "POST", sPostData);
-                path = System.Text.Encoding.UTF8.GetString(byteResult);
+                result = System.Text.Encoding.UTF8.GetString(byteResult);
             }
-            return path;
+            return result;
         }
 
         public async Task<string> Get_API(string URL)
