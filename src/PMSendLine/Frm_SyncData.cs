@@ -413,7 +413,7 @@ namespace PMSendLine
                         int vpszNetPort = Convert.ToInt32(txt_Port.Texts);
                         int vpszNetPassword = 0;
                         int vnTimeOut = 3000;
-                        int vnProtocolType = 0;
+                        int vnProtocolType = (int)enumProtocolType.PROTOCOL_TCPIP;
 
                         FKAttendDLL.nCommHandleIndex = FKAttendDLL.FK_ConnectNet(vnMachineNumber, vpszIPAddress, vpszNetPort, vnTimeOut, vnProtocolType, vpszNetPassword, vnLicense);
 
@@ -520,20 +520,20 @@ namespace PMSendLine
             {
                 panel1.Visible = false;
                 progressBar1.Value = 0;
-                maxWorkedValue2 = 1f;
+                workedValue = 1f;
             }));
 
         }
-        private float maxWorkedValue2 = 1f;
-        private readonly object maxWorkedLock = new object();
+        private float workedValue = 1f;
+        private readonly object workedValueLock = new object();
 
         private float CalculateLongTask(int value)
         {
             for (int i = 0; i < value; i++)
                 Thread.Sleep(15);
-            lock (maxWorkedLock)
+            lock (workedValueLock)
             {
-                return maxWorkedValue2++;
+                return workedValue++;
             }
         }
         private void Update(float i, string threadName)
@@ -581,7 +581,7 @@ namespace PMSendLine
 
                 try
                 {
-                    foreach (var ipAddress in Dns.GetHostAddresses(dns.Trim().ToString()))
+                    foreach (var ipAddress in Dns.GetHostAddresses(dns.Trim()))
                     {
                         connectionIp = ipAddress.ToString();
                     }
