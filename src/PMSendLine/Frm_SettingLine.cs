@@ -131,10 +131,10 @@ namespace PMSendLine
                         formData.Add(new ByteArrayContent(images), "imageFile", "imagesx.png");
                     }
                     HttpResponseMessage response = client.PostAsync(uri, formData).Result;
-                    string temp = response.Content.ReadAsStringAsync().Result;
+                    string reply = response.Content.ReadAsStringAsync().Result;
                     if (!response.IsSuccessStatusCode)
                     {
-                        throw new HttpRequestException(temp);
+                        throw new HttpRequestException(reply);
                     }
                 }
             }
@@ -154,19 +154,19 @@ namespace PMSendLine
                 {
                     chkActiveLine_Company.Checked = Convert.ToBoolean(dt.Rows[0]["activeLinecompany"]);
                     chkActiveLine_Department.Checked = Convert.ToBoolean(dt.Rows[0]["activeLineDep"]);
-                    chk_Company.Checked = Convert.ToBoolean(dt.Rows[0]["activeLinecompany"]) ? true : false;
-                    chk_Department.Checked = Convert.ToBoolean(dt.Rows[0]["activeLineDep"]) ? true : false;
-                    chk_Person.Checked = Convert.ToBoolean(dt.Rows[0]["activelinegroup"]) ? true : false;
+                    chk_Company.Checked = Convert.ToBoolean(dt.Rows[0]["activeLinecompany"]);
+                    chk_Department.Checked = Convert.ToBoolean(dt.Rows[0]["activeLineDep"]);
+                    chk_Person.Checked = Convert.ToBoolean(dt.Rows[0]["activelinegroup"]);
                   
                 }
 
                 //load data user
-                string sql_00 = "select e.\"anSEnrollNumber\",e.first_name,b.branch_name,'' as \"Reset\" from \"Employee\" e left join \"Branch\" b on e.branch_id = b.branch_id and b.affiliate_id = e.affiliate_id ";
-                sql_00 = sql_00 + "where e.affiliate_id = '" + Program.affiliate_id + "' and e.employee_no != '" + Program.userweb + "' order by e.\"anSEnrollNumber\" ";
-                DataTable dt2 = cnn.QueryDataTable(sql_00);
-                if (dt2.Rows.Count > 0)
+                string sqlEmployee = "select e.\"anSEnrollNumber\",e.first_name,b.branch_name,'' as \"Reset\" from \"Employee\" e left join \"Branch\" b on e.branch_id = b.branch_id and b.affiliate_id = e.affiliate_id ";
+                sqlEmployee = sqlEmployee + "where e.affiliate_id = '" + Program.affiliate_id + "' and e.employee_no != '" + Program.userweb + "' order by e.\"anSEnrollNumber\" ";
+                DataTable dtEmployee = cnn.QueryDataTable(sqlEmployee);
+                if (dtEmployee.Rows.Count > 0)
                 {
-                    dataGridView3.DataSource = dt2;
+                    dataGridView3.DataSource = dtEmployee;
                 }
             }
             catch (Exception ex)
@@ -440,10 +440,9 @@ namespace PMSendLine
                 {
                     if (e.RowIndex >= 0)
                     {
-                        string prepix = Program.prefix;
                         string enroll = dataGridView3.Rows[e.RowIndex].Cells[0].Value.ToString();
                         string name = dataGridView3.Rows[e.RowIndex].Cells[1].Value.ToString();
-                        string prefix_enroll = prepix + "_" + enroll;
+                        string prefix_enroll = Program.prefix + "_" + enroll;
 
                         string msg = "คุณต้องการ Reset ผู้ใช้รหัส " + enroll + " [" + name + "] คนนี้หรือไม่";
                         DialogResult dr = MessageBox.Show(msg, "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
