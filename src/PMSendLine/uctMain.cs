@@ -44,8 +44,8 @@ namespace PMSendLine
         {
             try
             {
-                Frm_SettingDefault ver = new Frm_SettingDefault();
-                frmmain.showForm(ver, false);
+                Frm_SettingDefault settingDefault = new Frm_SettingDefault();
+                frmmain.showForm(settingDefault, false);
             }
             catch (Exception ex)
             {
